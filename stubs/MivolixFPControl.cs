@@ -23,7 +23,7 @@ namespace MelreRa.Stubs
 
         private DateTime? instantLotteryActivationDate;
 
-        private decimal? lotteryThresholdAmount;
+        private decimal lotteryThresholdAmount;
 
         private short[] lotteryRules;
 
@@ -124,11 +124,11 @@ namespace MelreRa.Stubs
 
         public short readLotteryParticipationCriteria(string requestType, string spare)
         {
-            if (lotteryThresholdAmount == null)
+            if (lotteryRules == null)
             {
                 return Fail(NotProgrammed, 0);
             }
-            LastLotteryThresholdAmount = lotteryThresholdAmount.Value;
+            LastLotteryThresholdAmount = lotteryThresholdAmount;
             LastCashPaymentLotteryRule = lotteryRules[0];
             LastChequePaymentLotteryRule = lotteryRules[1];
             LastElectronicPaymentLotteryRule = lotteryRules[2];
