@@ -502,25 +502,26 @@ namespace AxMelreRa
         }
 
         /// <summary>
-        /// Handlers are stored in the field a. Both accessors are Synchronized, which locks on this
-        /// instance, so concurrent subscribe and unsubscribe calls cannot lose a handler.
+        /// Handlers are stored in the field fpErrorHandlers. Both accessors are Synchronized, which
+        /// locks on this instance, so concurrent subscribe and unsubscribe calls cannot lose a
+        /// handler.
         /// </summary>
         public event __MivolixFPControl_FPErrorEventHandler FPError
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                // Delegate.Combine returns value itself when a is still null, so the first
-                // subscriber needs no special case. Combining a null value leaves a unchanged.
-                this.a = (__MivolixFPControl_FPErrorEventHandler) Delegate.Combine(this.a, value);
+                // Delegate.Combine returns value itself when fpErrorHandlers is still null, so the
+                // first subscriber needs no special case. Combining a null value leaves it unchanged.
+                this.fpErrorHandlers = (__MivolixFPControl_FPErrorEventHandler) Delegate.Combine(this.fpErrorHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
                 // Delegate.Remove removes only the last matching occurrence. A handler added twice
-                // must be removed twice, and removing a handler that was never added leaves a
-                // unchanged.
-                this.a = (__MivolixFPControl_FPErrorEventHandler) Delegate.Remove(this.a, value);
+                // must be removed twice, and removing a handler that was never added leaves
+                // fpErrorHandlers unchanged.
+                this.fpErrorHandlers = (__MivolixFPControl_FPErrorEventHandler) Delegate.Remove(this.fpErrorHandlers, value);
             }
         }
 

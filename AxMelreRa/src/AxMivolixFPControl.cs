@@ -9,7 +9,7 @@ namespace AxMelreRa
     {
         private MelreRa._MivolixFPControl ocx;
 
-        private __MivolixFPControl_FPErrorEventHandler a;
+        private __MivolixFPControl_FPErrorEventHandler fpErrorHandlers;
 
         private AxMivolixFPControlEventMulticaster eventMulticaster;
 
@@ -59,9 +59,9 @@ namespace AxMelreRa
 
         internal void RaiseOnFPError(object sender, __MivolixFPControl_FPErrorEvent e)
         {
-            if (this.a != null)
+            if (this.fpErrorHandlers != null)
             {
-                this.a(sender, e);
+                this.fpErrorHandlers(sender, e);
             }
         }
     }
