@@ -42,30 +42,9 @@ namespace MelreRa
 
 		private void Init()
 		{
-			IConnectionPoint connectionPoint = null;
-			Guid eventInterfaceId = new Guid(new byte[16]
-			{
-				91,
-				217,
-				0,
-				147,
-				67,
-				9,
-				34,
-				64,
-				134,
-				99,
-				115,
-				32,
-				215,
-				136,
-				132,
-				37
-			});
-			// Asks the control for the connection point of the event interface identified by this
-			// GUID.
-			m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out connectionPoint);
-			m_ConnectionPoint = connectionPoint;
+			Guid eventInterfaceId = typeof(__MivolixFPControl).GUID;
+			// Asks the control for the connection point of the event interface __MivolixFPControl.
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -81,11 +60,9 @@ namespace MelreRa
 						Init();
 					}
 					__MivolixFPControl_SinkHelper sinkHelper = new __MivolixFPControl_SinkHelper();
-					int dwCookie = 0;
 					// Each subscriber gets its own sink helper and its own Advise cookie, so one
 					// connection point can carry several independent handlers.
-					m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-					sinkHelper.m_dwCookie = dwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_FPErrorDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
